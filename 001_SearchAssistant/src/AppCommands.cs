@@ -54,6 +54,8 @@ namespace SearchAssistant
                 "install", new Command(args =>
                     {
                         InstallUtils.SearchCompanionOnStartup(true);
+                        // The Add/Remove Programs entry runs the "uninstall" command.
+                        InstallUtils.CreateUninstallInfo();
 
                         return true;
                     })

@@ -10,6 +10,7 @@ using System.Windows.Input;
 using Melraria.WebBar.UI.GlobalKey;
 using Melraria.WebBar.UI.Search;
 using Melraria.WebBar.UI.View;
+using Melraria.Utils.Helpers;
 using Microsoft.Win32;
 using SearchAssistant.Utils;
 using Application = System.Windows.Application;
@@ -48,6 +49,13 @@ namespace SearchAssistant
             this.dispatcher = Dispatcher.CurrentDispatcher;
 
             InitializeComponent();
+
+            // Started with "max", the first start after setup: the onboarding page is shown, and
+            // closed again through LocalyHostedService. Read here, before Maximize sets the flag.
+            if (DeskBandUtils.StartMaximized)
+            {
+                HeadlessBrowser.ShowWindow("http://onboarding.example/webbar_onboarding/index.php?lang={0}");
+            }
 
             this.searchBar.CloseButtonClicked += new SearchBar.ButtonClickedEventHandler(this.SearchBar_CloseButton);
             this.searchBar.HotKeyEntered += new SearchBar.ButtonClickedEventHandler(this.searchBar_HotKeyEntered);

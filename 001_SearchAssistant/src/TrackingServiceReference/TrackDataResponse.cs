@@ -1,4 +1,5 @@
 namespace SearchAssistant.TrackingServiceReference {
+    using Melraria.WebBar.UI.TrackingService;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

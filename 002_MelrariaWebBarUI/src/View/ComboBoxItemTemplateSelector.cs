@@ -1,4 +1,3 @@
-using Melraria.WebBar.UI.Model;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;

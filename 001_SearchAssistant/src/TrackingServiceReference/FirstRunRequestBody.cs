@@ -1,0 +1,20 @@
+namespace SearchAssistant.TrackingServiceReference {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class FirstRunRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public Melraria.WebBar.UI.TrackingService.FirstRunRequest request;
+        
+        public FirstRunRequestBody() {
+        }
+        
+        public FirstRunRequestBody(Melraria.WebBar.UI.TrackingService.FirstRunRequest request) {
+            this.request = request;
+        }
+    }
+}

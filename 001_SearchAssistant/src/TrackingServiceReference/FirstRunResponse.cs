@@ -1,0 +1,20 @@
+namespace SearchAssistant.TrackingServiceReference {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class FirstRunResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FirstRunResponse", Namespace="http://tempuri.org/", Order=0)]
+        public Melraria.WebBar.UI.TrackingService.FirstRunResponseBody Body;
+        
+        public FirstRunResponse() {
+        }
+        
+        public FirstRunResponse(Melraria.WebBar.UI.TrackingService.FirstRunResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+}

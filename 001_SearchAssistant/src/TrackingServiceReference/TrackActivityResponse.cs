@@ -1,0 +1,20 @@
+namespace SearchAssistant.TrackingServiceReference {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class TrackActivityResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="TrackActivityResponse", Namespace="http://tempuri.org/", Order=0)]
+        public Melraria.WebBar.UI.TrackingService.TrackActivityResponseBody Body;
+        
+        public TrackActivityResponse() {
+        }
+        
+        public TrackActivityResponse(Melraria.WebBar.UI.TrackingService.TrackActivityResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Melraria.WebBar.UI.TrackingService {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class TrackDataRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public ActivityRequest request;
+        
+        public TrackDataRequestBody() {
+        }
+        
+        public TrackDataRequestBody(ActivityRequest request) {
+            this.request = request;
+        }
+    }
+}
