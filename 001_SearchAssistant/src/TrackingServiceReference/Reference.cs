@@ -1,4 +1,6 @@
 namespace SearchAssistant.TrackingServiceReference {
+    using Melraria.WebBar.UI.TrackingService;
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="TrackingServiceReference.TrackingServiceSoap")]
     public interface TrackingServiceSoap {

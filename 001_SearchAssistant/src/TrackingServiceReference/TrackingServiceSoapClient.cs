@@ -1,5 +1,6 @@
 namespace SearchAssistant.TrackingServiceReference {
     using SearchAssistant.TrackingServiceReference;
+    using Melraria.WebBar.UI.TrackingService;
     using System.ServiceModel.Description;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
