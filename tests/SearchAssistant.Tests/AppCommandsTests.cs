@@ -56,8 +56,9 @@ public class AppCommandsTests
 
         Assert.True(Run("install"));
 
-        Assert.Equal(Path.GetDirectoryName(ExePath) + @"\" + InstallUtils.WcProcessName, RunValue());
-        Assert.EndsWith(" uninstall", ProductEntries().Single());
+        // Quoted, as the install folder's path may hold spaces.
+        Assert.Equal("\"" + Path.GetDirectoryName(ExePath) + @"\" + InstallUtils.WcProcessName + "\"", RunValue());
+        Assert.Equal("\"" + ExePath + "\" uninstall", ProductEntries().Single());
 
         Assert.True(Run("uninstall"));
 

@@ -78,7 +78,7 @@ namespace SearchAssistant.Utils
                         // InstallDate is stored as eight digits: year, then month, then day.
                         subkey.SetValue("InstallDate", DateTime.Now.ToString("yyyyMMdd"));
                         // Removal runs this same executable with the "uninstall" argument.
-                        subkey.SetValue("UninstallString", Assembly.GetExecutingAssembly().Location + " uninstall");
+                        subkey.SetValue("UninstallString", "\"" + Assembly.GetExecutingAssembly().Location + "\" uninstall");
                         productVersion = myFileVersionInfo.ProductVersion;
                     }
                     finally
@@ -154,9 +154,10 @@ namespace SearchAssistant.Utils
         internal static void SearchCompanionOnStartup(bool installation)
         {
             const string subkey = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run";
-            // The executable is expected in the same folder as this assembly.
-            var valueData = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) +
-                            @"\" + WcProcessName;
+            // The executable is expected in the same folder as this assembly. Quoted, as that
+            // folder's path may hold spaces.
+            var valueData = "\"" + Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) +
+                            @"\" + WcProcessName + "\"";
 
             using (var key = Registry.CurrentUser.OpenSubKey(subkey, true))
             {
