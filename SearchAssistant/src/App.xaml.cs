@@ -65,9 +65,9 @@ namespace SearchAssistant
             {
                 // Fixed port 9007. If the port is taken or the URL cannot be registered, Open
                 // throws and the error is only logged.
-                var LocalmediaServiceUrl = new Uri("http://localhost:9007/searchcompanion");
+                var localServiceUrl = new Uri("http://localhost:9007/searchcompanion");
 
-                var webHost = new ServiceHost(typeof(LocalyHostedService), LocalmediaServiceUrl);
+                var webHost = new ServiceHost(typeof(LocalyHostedService), localServiceUrl);
 
                 var binding = new WebHttpBinding();
                 // The empty relative address puts the endpoint at the base URI itself.

@@ -317,9 +317,9 @@ namespace Melraria.WebBar.UI.TrackingService {
         
         private string domainRedirectField;
 
-        private string installationData;
+        private string installationDataField;
 
-        private string customData;
+        private string customDataField;
         
         /// <remarks/>
         public string pid {
@@ -401,10 +401,10 @@ namespace Melraria.WebBar.UI.TrackingService {
         /// <remarks/>
         public string InstallationData {
             get {
-                return this.installationData;
+                return this.installationDataField;
             }
             set {
-                this.installationData = value;
+                this.installationDataField = value;
                 this.RaisePropertyChanged("InstallationData");
             }
         }
@@ -412,10 +412,10 @@ namespace Melraria.WebBar.UI.TrackingService {
         /// <remarks/>
         public string CustomData {
             get {
-                return this.customData;
+                return this.customDataField;
             }
             set {
-                this.customData = value;
+                this.customDataField = value;
                 this.RaisePropertyChanged("CustomData");
             }
         }
