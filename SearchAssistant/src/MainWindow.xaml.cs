@@ -79,7 +79,7 @@ namespace SearchAssistant
                         this.searchBar.HandleInFocus(this);    
                     };
                 }
-                catch (Exception exc)
+                catch (Exception)
                 {
                 }
             

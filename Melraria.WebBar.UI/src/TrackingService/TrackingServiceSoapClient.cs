@@ -34,7 +34,7 @@ namespace Melraria.WebBar.UI.TrackingService {
             TrackingService.TrackActivityRequest inValue = new TrackingService.TrackActivityRequest();
             inValue.Body = new TrackingService.TrackActivityRequestBody();
             inValue.Body.request = request;
-            TrackingService.TrackActivityResponse retVal = ((TrackingService.TrackingServiceSoap)(this)).TrackActivity(inValue);
+            ((TrackingService.TrackingServiceSoap)(this)).TrackActivity(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -46,7 +46,7 @@ namespace Melraria.WebBar.UI.TrackingService {
             TrackingService.TrackDataRequest inValue = new TrackingService.TrackDataRequest();
             inValue.Body = new TrackingService.TrackDataRequestBody();
             inValue.Body.request = request;
-            TrackingService.TrackDataResponse retVal = ((TrackingService.TrackingServiceSoap)(this)).TrackData(inValue);
+            ((TrackingService.TrackingServiceSoap)(this)).TrackData(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -58,7 +58,7 @@ namespace Melraria.WebBar.UI.TrackingService {
             TrackingService.FirstRunRequest1 inValue = new TrackingService.FirstRunRequest1();
             inValue.Body = new TrackingService.FirstRunRequest1Body();
             inValue.Body.request = request;
-            TrackingService.FirstRunResponse retVal = ((TrackingService.TrackingServiceSoap)(this)).FirstRun(inValue);
+            ((TrackingService.TrackingServiceSoap)(this)).FirstRun(inValue);
         }
     }
 }
